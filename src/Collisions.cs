@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public partial class Collisions : MonoBehaviour {
+
+	/// <summary>
+	/// Fires on any collider entering, with no tag check, so every entry replays the clip.
+	/// </summary>
+	void OnTriggerEnter(Collider other)
+	{
+		//In OnTriggerEnter, we play the music clip at this object's position.
+		AudioSource.PlayClipAtPoint (music, transform.position);
+		//In OnTriggerEnter, set audio listener volume to 100.
+		AudioListener.volume = 100;
+	}
+	void OnTriggerExit(Collider other)
+	{
+		
+	}
+}
