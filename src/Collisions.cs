@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class Collisions : MonoBehaviour {
+	public AudioClip music;
 
 	/// <summary>
 	/// Fires on any collider entering, with no tag check, so every entry replays the clip.

@@ -1,5 +1,8 @@
 using UnityEngine;
 public partial class Player : MonoBehaviour {
+	public float speed, mirrorPosition, maxZoom, minZoom, ZoomRate;
+	public GameObject Cam;
+	Animator anim;
 	void Start () 
 	{
 		//anim will represent our Animator
@@ -12,8 +15,7 @@ public partial class Player : MonoBehaviour {
 		//we will use Absolute so we can move in either direction. 
 		anim.SetFloat ("Speed", Mathf.Abs(Input.GetAxis("Horizontal")));
 
-		// Subtracting moves the player against the right vector, so positive input goes left.
-		transform.position -= transform.right * Input.GetAxis ("Horizontal") * speed * Time.deltaTime;
+		transform.position += transform.right * Input.GetAxis ("Horizontal") * speed * Time.deltaTime;
 
 		Vector3 temp = transform.position;
 
