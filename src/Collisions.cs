@@ -10,8 +10,8 @@ public partial class Collisions : MonoBehaviour {
 	{
 		//In OnTriggerEnter, we play the music clip at this object's position.
 		AudioSource.PlayClipAtPoint (music, transform.position);
-		//In OnTriggerEnter, set audio listener volume to 100.
-		AudioListener.volume = 100;
+		//In OnTriggerEnter, set audio listener volume to full.
+		AudioListener.volume = 1;
 	}
 	void OnTriggerExit(Collider other)
 	{
